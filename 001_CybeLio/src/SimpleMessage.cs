@@ -12,7 +12,7 @@ namespace CybeLio
             InitializeComponent();
         }
 
-        public void SetContent(string title, string content, TYPE type)
+        public void SetContent(string title, string content, TYPE type = TYPE.INFO)
         {
 
             // Types other than SCREAMER and QUESTION keep whatever the designer or an earlier call

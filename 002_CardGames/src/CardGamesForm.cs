@@ -380,11 +380,11 @@ namespace CardGames
             IsGameEnd = false;
             SimpleMessage sm = new SimpleMessage();
             sm.SetContent("게임포기 선언!", "정말? 게임포기?\r\n게임을 포기하면 제출되지 않습니다.", TYPE.QUESTION);
-            // The answer is kept in the form's DialogResult, and the form closes only on OK.
+            // The answer is kept in a local, and the form closes only on OK.
             // IsGameEnd is already false, so a cancelled game is not submitted.
-            DialogResult = sm.ShowDialog();
+            DialogResult answer = sm.ShowDialog();
 
-            if (DialogResult == DialogResult.OK)
+            if (answer == DialogResult.OK)
                 Close();
         }
 

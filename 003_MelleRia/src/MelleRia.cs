@@ -125,7 +125,7 @@ namespace MelleRia
                 objMessage.DeliveryNotificationOptions = DeliveryNotificationOptions.OnFailure;
 
                 SmtpClient client = new SmtpClient();
-                client.Host = "smtp.gmail.com";
+                client.Host = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"] ?? "smtp.gmail.com";
                 client.Port = 587;
                 client.EnableSsl = true;
                 client.Timeout = 5000;
@@ -209,8 +209,9 @@ namespace MelleRia
                 if (adapter.OperationalStatus == OperationalStatus.Up)
                 {
                     // Interfaces are keyed by MAC text, so a repeated address keeps the last
-                    // adapter's byte count. Only adapters that are up are counted.
-                    macReceived[adapter.GetPhysicalAddress().ToString()] = adapter.GetIPStatistics().BytesSent + adapter.GetIPStatistics().BytesReceived;
+                    // adapter's byte count. Only adapters that are up are counted. The IPv4
+                    // statistics are read, as Mono implements no others.
+                    macReceived[adapter.GetPhysicalAddress().ToString()] = adapter.GetIPv4Statistics().BytesSent + adapter.GetIPv4Statistics().BytesReceived;
                 }
             }
             // The adapter with the most bytes sent plus received wins. With no up adapters, or

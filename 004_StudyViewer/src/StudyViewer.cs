@@ -392,8 +392,8 @@ namespace StudyViewer
                 foreach (string file in files)
                 {
                     // The check is for the whole attribute text, so a file or folder with any
-                    // extra flag such as ReadOnly or Hidden matches neither name and is silently
-                    // ignored.
+                    // extra flag such as ReadOnly or Hidden matches none of the names and is
+                    // silently ignored. A plain file is Archive on Windows and Normal on Mono.
                     DirectoryInfo di = new DirectoryInfo(file);
                     string data = di.Attributes.ToString();
                     if (data.Equals("Directory"))
@@ -404,7 +404,7 @@ namespace StudyViewer
                         if (!bRtn) break;
                     }
 
-                    else if (data.Equals("Archive"))
+                    else if (data.Equals("Archive") || data.Equals("Normal"))
                     {
                         bool bRtn = FileListAdder(file);
                         if (!bRtn) break;
@@ -538,7 +538,7 @@ namespace StudyViewer
                     if (!bRtn) break;
                 }
 
-                else if (data.Equals("Archive"))
+                else if (data.Equals("Archive") || data.Equals("Normal"))
                 {
                     bool bRtn = FileListAdder(file);
                     if (!bRtn) break;
@@ -794,7 +794,7 @@ namespace StudyViewer
                         if (!bRtn) break;
                     }
 
-                    else if (data.Equals("Archive"))
+                    else if (data.Equals("Archive") || data.Equals("Normal"))
                     {
                         bool bRtn = FileListAdder(file);
                         if (!bRtn) break;

@@ -451,26 +451,26 @@ namespace StudyViewer
         /// showing and 1000 ms after hiding. It always returns true, so the result carries no
         /// success information.
         /// </summary>
-        private async Task<bool> ViewUploadSplash(bool flag)
+        private async Task<bool> ViewUploadSplash(bool bLock)
         {
             if (UploadMode.Equals(UPLOAD_MODE.STUDY))
             {
                 cardBoxStudy_waitSplash.Invoke(new EventHandler(delegate
                 {
-                    this.cardBoxStudy_waitSplash.Visible = flag;
+                    this.cardBoxStudy_waitSplash.Visible = bLock;
                 }));
             }
             else if (UploadMode.Equals(UPLOAD_MODE.REPORT))
             {
                 this.cardBoxReport_waitSplash.Invoke(new EventHandler(delegate
                 {
-                    this.cardBoxReport_waitSplash.Visible = flag;
+                    this.cardBoxReport_waitSplash.Visible = bLock;
                 }));
 
             }
             // The delay runs after the visibility change, so callers that await this get the card
             // on screen first and then a fixed pause.
-            if (flag)
+            if (bLock)
                 await Task.Delay(5000);
             else
                 await Task.Delay(1000);
