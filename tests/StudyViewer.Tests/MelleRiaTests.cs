@@ -36,6 +36,7 @@ namespace StudyViewer.Tests
 
         internal static void Forget(string hakNumber)
         {
+            Ui.Connect();
             foreach (string table in new[] { "tbStudyPractice_", "tbStudyReport_", "tbStudyDownload_" })
                 Ui.Sql($"DELETE FROM {table}{variableCommon.StudyYear} WHERE hakNumber = @p0", hakNumber);
         }
