@@ -43,13 +43,16 @@ done
 sed -e "s/YYYY/$YEAR/g" -e "s/SEMESTER/$SEMESTER/g" -e "s/STUDYDAY/$STUDYDAY/g" -e "s/STUDYTIME/$STUDYTIME/g" \
     003_MelleRia/sql/sample.sql | mysql "${USER_NAME}Study"
 
-# --- FTP folders: class materials and the upload folders of every class for weeks 1-16
+# --- FTP folders: the upload folders of every class for weeks 1-16, and each subject's materials
 FTP="$RUN/ftp"
 mysql -N "${USER_NAME}Study" -e "SELECT s.savePath, c.className FROM tbSubjectInfo s JOIN tbClassInfo c ON c.subjectId = s.subjectId WHERE s.studyYear = $YEAR AND s.studySemester = $SEMESTER" |
 while read -r savePath className; do
     for week in $(seq 1 16); do
         mkdir -p "$FTP/study_upload/$savePath/practice_$week/$className" "$FTP/study_homeWork/$savePath/practice_$week/$className"
     done
+done
+mysql -N "${USER_NAME}Study" -e "SELECT savePath FROM tbSubjectInfo WHERE studyYear = $YEAR AND studySemester = $SEMESTER" |
+while read -r savePath; do
     materials="$FTP/study_download/$YEAR${SEMESTER}_${savePath#*_}"
     mkdir -p "$materials"
     printf '1주차 실습 안내\n' > "$materials/week1_guide.txt"

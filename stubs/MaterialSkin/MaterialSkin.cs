@@ -18,13 +18,12 @@ namespace MaterialSkin
 
     public class ColorScheme
     {
-        public readonly Color PrimaryColor, DarkPrimaryColor, LightPrimaryColor, AccentColor, TextColor;
+        public readonly Color PrimaryColor, AccentColor, TextColor;
 
+        /// <summary>The form's title bar and the tab selector use the primary, accent and text colours.</summary>
         public ColorScheme(Primary primary, Primary darkPrimary, Primary lightPrimary, Accent accent, TextShade textShade)
         {
             PrimaryColor = Color.FromArgb(255, Color.FromArgb((int)primary));
-            DarkPrimaryColor = Color.FromArgb(255, Color.FromArgb((int)darkPrimary));
-            LightPrimaryColor = Color.FromArgb(255, Color.FromArgb((int)lightPrimary));
             AccentColor = Color.FromArgb(255, Color.FromArgb((int)accent));
             TextColor = Color.FromArgb(255, Color.FromArgb((int)textShade));
         }
@@ -203,14 +202,10 @@ namespace MaterialSkin.Controls
 
     public class MaterialComboBox : ComboBox
     {
-        public int Depth { get; set; }
-        public MouseState MouseState { get; set; }
     }
 
     public class MaterialMaskedTextBox : MaskedTextBox
     {
-        public int Depth { get; set; }
-        public MouseState MouseState { get; set; }
     }
 
     public class MaterialMultiLineTextBox : TextBox
@@ -220,8 +215,5 @@ namespace MaterialSkin.Controls
             Multiline = true;
             ScrollBars = ScrollBars.Vertical;
         }
-
-        public int Depth { get; set; }
-        public MouseState MouseState { get; set; }
     }
 }
