@@ -26,7 +26,7 @@ namespace StudyViewer
             if (e.ColumnIndex == 0)
             {
                 System.Windows.Forms.CheckBox cb = new System.Windows.Forms.CheckBox();
-                this.Text = "";
+                cb.Text = "";
                 lstViewReport_uploadList.SuspendLayout();
 
                 //항목의 배경을 그립니다.
@@ -332,6 +332,7 @@ namespace StudyViewer
             this.tabPageMain_uploadStudy = new System.Windows.Forms.TabPage();
             this.materialCard3 = new MaterialSkin.Controls.MaterialCard();
             this.materialLabel2 = new MaterialSkin.Controls.MaterialLabel();
+            this.materialLabel4 = new MaterialSkin.Controls.MaterialLabel();
             this.materialLabel3 = new MaterialSkin.Controls.MaterialLabel();
             this.mcBoxStudy_weekDay = new MaterialSkin.Controls.MaterialComboBox();
             this.materialCard4 = new MaterialSkin.Controls.MaterialCard();
@@ -403,6 +404,7 @@ namespace StudyViewer
             this.tabPageMain_uploadReport = new System.Windows.Forms.TabPage();
             this.materialCard5 = new MaterialSkin.Controls.MaterialCard();
             this.materialLabel6 = new MaterialSkin.Controls.MaterialLabel();
+            this.materialLabel13 = new MaterialSkin.Controls.MaterialLabel();
             this.materialLabel7 = new MaterialSkin.Controls.MaterialLabel();
             this.mcBoxReport_weekDay = new MaterialSkin.Controls.MaterialComboBox();
             this.materialCard6 = new MaterialSkin.Controls.MaterialCard();
@@ -960,6 +962,7 @@ namespace StudyViewer
             // 
             // materialCard3
             // 
+            this.materialCard3.Controls.Add(this.materialLabel4);
             this.materialCard3.Controls.Add(this.mcBoxStudy_weekDay);
             this.materialCard3.Controls.Add(this.materialLabel3);
             this.materialCard3.Controls.Add(this.materialLabel2);
@@ -983,6 +986,16 @@ namespace StudyViewer
             this.materialLabel2.Size = new System.Drawing.Size(500, 20);
             this.materialLabel2.TabIndex = 0;
             this.materialLabel2.Text = "수업실습 파일을 목록에 끌어다 놓고 제출하세요.";
+            // 
+            // materialLabel4
+            // 
+            this.materialLabel4.Depth = 0;
+            this.materialLabel4.Location = new System.Drawing.Point(320, 38);
+            this.materialLabel4.MouseState = MaterialSkin.MouseState.HOVER;
+            this.materialLabel4.Name = "materialLabel4";
+            this.materialLabel4.Size = new System.Drawing.Size(700, 20);
+            this.materialLabel4.TabIndex = 3;
+            this.materialLabel4.Text = "제출 가능한 파일 : *.zip, *.c, *.cpp, *.h, *.ino, *.asm, *.hwp, *.ppt, *.pptx, *.pdf";
             // 
             // materialLabel3
             // 
@@ -1733,6 +1746,7 @@ namespace StudyViewer
             // 
             // materialCard5
             // 
+            this.materialCard5.Controls.Add(this.materialLabel13);
             this.materialCard5.Controls.Add(this.mcBoxReport_weekDay);
             this.materialCard5.Controls.Add(this.materialLabel7);
             this.materialCard5.Controls.Add(this.materialLabel6);
@@ -1756,6 +1770,16 @@ namespace StudyViewer
             this.materialLabel6.Size = new System.Drawing.Size(500, 20);
             this.materialLabel6.TabIndex = 0;
             this.materialLabel6.Text = "레포트 파일을 목록에 끌어다 놓고 제출하세요.";
+            // 
+            // materialLabel13
+            // 
+            this.materialLabel13.Depth = 0;
+            this.materialLabel13.Location = new System.Drawing.Point(320, 38);
+            this.materialLabel13.MouseState = MaterialSkin.MouseState.HOVER;
+            this.materialLabel13.Name = "materialLabel13";
+            this.materialLabel13.Size = new System.Drawing.Size(700, 20);
+            this.materialLabel13.TabIndex = 3;
+            this.materialLabel13.Text = "제출 가능한 파일 : *.zip, *.c, *.cpp, *.h, *.ino, *.asm, *.hwp, *.ppt, *.pptx, *.pdf";
             // 
             // materialLabel7
             // 

@@ -235,7 +235,7 @@ namespace StudyViewer
                 CheckBox cBoxDownList = new CheckBox();
                 // This handler adds a new select-all check box to the list's controls and attaches
                 // another Click handler on every header paint.
-                this.Text = ""; lstViewDownload_fileList.SuspendLayout();
+                cBoxDownList.Text = ""; lstViewDownload_fileList.SuspendLayout();
 
                 e.DrawBackground(); cBoxDownList.BackColor = Color.Transparent;
                 cBoxDownList.UseVisualStyleBackColor = true;
@@ -438,7 +438,7 @@ namespace StudyViewer
             if (e.ColumnIndex == 0)
             {
                 CheckBox cBoxDownList = new CheckBox();
-                this.Text = ""; lstViewStudy_uploadList.SuspendLayout();
+                cBoxDownList.Text = ""; lstViewStudy_uploadList.SuspendLayout();
 
                 e.DrawBackground(); cBoxDownList.BackColor = Color.Transparent;
                 cBoxDownList.UseVisualStyleBackColor = true;

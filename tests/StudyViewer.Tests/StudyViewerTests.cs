@@ -167,6 +167,9 @@ namespace StudyViewer.Tests
             Choose(viewer, "mcBoxDownload_subjectName", 1);
             var files = Ui.Get<ListView>(viewer, "lstViewDownload_fileList");
             Assert.Equal(new[] { "blink.ino", "report_form.txt", "week1_guide.txt" }, files.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text).OrderBy(n => n));
+            // Painting the list and its select-all header leaves the window's title in place.
+            files.Refresh();
+            Assert.StartsWith(ConfigurationManager.AppSettings["SchoolName"], viewer.Text);
 
             Ui.Drive(Ui.Answer("수업자료 선택", DialogResult.OK, seen));
             Click(viewer, "mBtnDownload_fileDown");
