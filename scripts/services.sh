@@ -8,7 +8,7 @@ ROOT=$(pwd)
 RUN="$ROOT/.run"
 mkdir -p "$RUN"
 
-PACKAGES="mono-complete libgdiplus xvfb fonts-nanum mariadb-server python3-pyftpdlib python3-aiosmtpd openssl ca-certificates"
+PACKAGES="mono-complete libgdiplus xvfb xauth fonts-nanum mariadb-server python3-pyftpdlib python3-aiosmtpd openssl ca-certificates"
 missing=""
 for p in $PACKAGES; do
     dpkg-query -W -f='${Status}' "$p" 2>/dev/null | grep -q "ok installed" || missing="$missing $p"
