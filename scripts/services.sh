@@ -33,8 +33,9 @@ wait_for 3306
 YEAR=$(mysql -N -e "SELECT YEAR(NOW())")
 MONTH=$(mysql -N -e "SELECT MONTH(NOW())")
 SEMESTER=$([ "$MONTH" -lt 8 ] && echo 1 || echo 2)
-# First class eight weeks ago, kept within this year; the class day is today's day of the week.
-STUDYDAY=$(mysql -N -e "SELECT IF(YEAR(d) = YEAR(NOW()), CONCAT(MONTH(d), ',', DAY(d)), '1,1') FROM (SELECT CURDATE() - INTERVAL 56 DAY AS d) t")
+# First class eight weeks ago, but not before 8 January, after the year's first full week; the class day
+# is today's day of the week.
+STUDYDAY=$(mysql -N -e "SELECT IF(d >= MAKEDATE(YEAR(NOW()), 8), CONCAT(MONTH(d), ',', DAY(d)), '1,8') FROM (SELECT CURDATE() - INTERVAL 56 DAY AS d) t")
 STUDYTIME=$(mysql -N -e "SELECT DAYOFWEEK(NOW()) - 1")
 mysql < 003_MelleRia/sql/databases.sql
 for db in renvetraStudy velnedexStudy; do
