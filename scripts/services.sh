@@ -60,10 +60,10 @@ while read -r savePath; do
     printf 'void setup() {\n}\n\nvoid loop() {\n}\n' > "$materials/blink.ino"
     printf '실습 보고서 양식\n' > "$materials/report_form.txt"
 done
-if ! listening 21; then
-    nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 21 -w -u "$USER_NAME" -P "$PASSWORD" -d "$FTP" \
-        > "$RUN/ftp.log" 2>&1 &
-fi
+# Started anew, so that it serves this checkout's folder with the current settings.
+pkill -f "pyftpdlib -i 127.0.0.1 -p 21" && sleep 1
+nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 21 -w -u "$USER_NAME" -P "$PASSWORD" -d "$FTP" \
+    > "$RUN/ftp.log" 2>&1 &
 wait_for 21
 
 # --- Mail stand-in with a certificate for localhost that Mono trusts
@@ -78,9 +78,8 @@ if ! cmp -s "$CERT/localhost.crt" /usr/local/share/ca-certificates/studyviewer-m
     update-ca-certificates >/dev/null 2>&1
     cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null
 fi
-if ! listening 587; then
-    nohup /usr/bin/python3 stubs/mailserver.py "$CERT/localhost.crt" "$CERT/localhost.key" "$RUN/mail" \
-        > "$RUN/mail.log" 2>&1 &
-fi
+pkill -f "stubs/mailserver.py" && sleep 1
+nohup /usr/bin/python3 stubs/mailserver.py "$CERT/localhost.crt" "$CERT/localhost.key" "$RUN/mail" \
+    > "$RUN/mail.log" 2>&1 &
 wait_for 587
 echo "services ready: MariaDB 127.0.0.1:3306, FTP 127.0.0.1:21 ($FTP), mail 127.0.0.1:587 ($RUN/mail)"
