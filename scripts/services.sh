@@ -30,13 +30,12 @@ if ! mysqladmin ping >/dev/null 2>&1; then
     service mariadb start >/dev/null
 fi
 wait_for 3306
-YEAR=$(mysql -N -e "SELECT YEAR(NOW())")
-MONTH=$(mysql -N -e "SELECT MONTH(NOW())")
-SEMESTER=$([ "$MONTH" -lt 8 ] && echo 1 || echo 2)
-# First class eight weeks ago, but not before 8 January, after the year's first full week; the class day
-# is today's day of the week.
-STUDYDAY=$(mysql -N -e "SELECT IF(d >= MAKEDATE(YEAR(NOW()), 8), CONCAT(MONTH(d), ',', DAY(d)), '1,8') FROM (SELECT CURDATE() - INTERVAL 56 DAY AS d) t")
-STUDYTIME=$(mysql -N -e "SELECT DAYOFWEEK(NOW()) - 1")
+# The server's year and semester (months 1-7 are semester 1); the first class eight weeks ago,
+# but not before 8 January, after the year's first full week; the class day is today's day of
+# the week.
+read -r YEAR SEMESTER STUDYDAY STUDYTIME < <(mysql -N -e "SELECT YEAR(NOW()), IF(MONTH(NOW()) < 8, 1, 2),
+    IF(d >= MAKEDATE(YEAR(NOW()), 8), CONCAT(MONTH(d), ',', DAY(d)), '1,8'), DAYOFWEEK(NOW()) - 1
+    FROM (SELECT CURDATE() - INTERVAL 56 DAY AS d) t")
 mysql < 003_MelleRia/sql/databases.sql
 for db in renvetraStudy velnedexStudy; do
     sed "s/YYYY/$YEAR/g" 003_MelleRia/sql/schema.sql | mysql "$db"

@@ -2,7 +2,6 @@
 // It holds only the types and members that the project's files use. Each control derives from the
 // Windows Forms control it stands for and does that control's work; the theming is reduced to the
 // form's coloured title bar.
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -33,22 +32,15 @@ namespace MaterialSkin
     {
         public enum fontType { Subtitle1 }
 
-        private readonly List<Form> _forms = new List<Form>();
-        private ColorScheme _colorScheme = new ColorScheme(Primary.LightBlue800, Primary.LightBlue900, Primary.LightBlue500, Accent.Pink400, TextShade.WHITE);
-
         public static MaterialSkinManager Instance { get; } = new MaterialSkinManager();
 
         public bool EnforceBackcolorOnAllComponents { get; set; }
 
-        public ColorScheme ColorScheme
-        {
-            get { return _colorScheme; }
-            set { _colorScheme = value; _forms.ForEach(form => form.Invalidate()); }
-        }
+        /// <summary>Read by MaterialForm and MaterialTabSelector each time they paint.</summary>
+        public ColorScheme ColorScheme { get; set; } = new ColorScheme(Primary.LightBlue800, Primary.LightBlue900, Primary.LightBlue500, Accent.Pink400, TextShade.WHITE);
 
         public void AddFormToManage(Form form)
         {
-            _forms.Add(form);
             if (EnforceBackcolorOnAllComponents)
                 form.BackColor = Color.White;
         }
