@@ -24,6 +24,13 @@ PASSWORD=$(setting ServerPassword)
 
 listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 wait_for() { for _ in $(seq 60); do listening "$1" && return 0; sleep 0.5; done; echo "port $1 did not open" >&2; return 1; }
+# Ends the server that an earlier run started, and only that process, by the id in .run/NAME.pid.
+stop() {
+    local pid
+    pid=$(cat "$RUN/$1.pid" 2>/dev/null) || return 0
+    kill "$pid" 2>/dev/null || return 0
+    for _ in $(seq 50); do kill -0 "$pid" 2>/dev/null || return 0; sleep 0.1; done
+}
 
 # --- MariaDB (Debian's configuration binds it to 127.0.0.1)
 if ! mysqladmin ping >/dev/null 2>&1; then
@@ -60,9 +67,10 @@ while read -r savePath; do
     printf '실습 보고서 양식\n' > "$materials/report_form.txt"
 done
 # Started anew, so that it serves this checkout's folder with the current settings.
-pkill -f "pyftpdlib -i 127.0.0.1 -p 21" && sleep 1
+stop ftp
 nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 21 -w -u "$USER_NAME" -P "$PASSWORD" -d "$FTP" \
     > "$RUN/ftp.log" 2>&1 &
+echo $! > "$RUN/ftp.pid"
 wait_for 21
 
 # --- Mail stand-in with a certificate for localhost that Mono trusts
@@ -77,8 +85,9 @@ if ! cmp -s "$CERT/localhost.crt" /usr/local/share/ca-certificates/studyviewer-m
     update-ca-certificates >/dev/null 2>&1
     cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null
 fi
-pkill -f "stubs/mailserver.py" && sleep 1
+stop mail
 nohup /usr/bin/python3 stubs/mailserver.py "$CERT/localhost.crt" "$CERT/localhost.key" "$RUN/mail" \
     > "$RUN/mail.log" 2>&1 &
+echo $! > "$RUN/mail.pid"
 wait_for 587
 echo "services ready: MariaDB 127.0.0.1:3306, FTP 127.0.0.1:21 ($FTP), mail 127.0.0.1:587 ($RUN/mail)"
