@@ -536,10 +536,11 @@ namespace MelleRia
         private static DateTime GetFirstDateOfWeek(int year, int week)
         {
             DateTime jan1 = new DateTime(year, 1, 1);
-            // The result is Jan 1 plus (8 - DayOfWeek) days, which always lands on a Monday. For
-            // example, Jan 1 on a Sunday (0) gives Jan 9, and Jan 1 on a Monday (1) gives Jan 8.
-            // Each later week adds 7 days.
-            return jan1.AddDays(7 - (int)jan1.DayOfWeek + 1).AddDays(7 * (week - 1));
+            // Week 1 is the Sunday-first week holding Jan 1, as GetWeekOfYear(FirstDay, Sunday)
+            // counts it, and the result is its Monday: Jan 1 plus (1 - DayOfWeek) days. For
+            // example, Jan 1 on a Sunday (0) gives Jan 2, Jan 1 on a Monday (1) gives Jan 1, and
+            // Jan 1 on a Thursday (4) gives Dec 29 of the year before. Each later week adds 7 days.
+            return jan1.AddDays(0 - (int)jan1.DayOfWeek + 1).AddDays(7 * (week - 1));
         }
         //'일요일','월요일','화요일','수요일','목요일','금요일','토요일'
         public static string JudgeComment(int studyYear, int classId, int studyWeek, string startDay, UPLOAD_MODE judgeMode)

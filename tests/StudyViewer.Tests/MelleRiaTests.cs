@@ -88,8 +88,7 @@ namespace StudyViewer.Tests
             Assert.True(dataStream.SaveUpload(true, "b.zip", 600, 900, UPLOAD_MODE.STUDY));
             string table = "tbStudyPractice_" + variableCommon.StudyYear;
             Assert.Equal("b.zip/600/300", Ui.Sql($"SELECT CONCAT(fileName, '/', fileSize, '/', gameScore) FROM {table} WHERE hakNumber = @p0", "2023110040"));
-            string judgeText = dataStream.ReadCheckList(UPLOAD_MODE.STUDY)[week];
-            Assert.Matches("^(완벽한 제출|당일:\\+\\d+H|제출:\\+\\d+일)$", judgeText);
+            Assert.Equal("제출:+7일", dataStream.ReadCheckList(UPLOAD_MODE.STUDY)[week]);
 
             // A copy is the same size from the same machine by another student of the class and week.
             Assert.False(dataStream.CheckFileCopy(UPLOAD_MODE.STUDY, 600));
@@ -113,24 +112,36 @@ namespace StudyViewer.Tests
             Assert.Empty(dataStream.ReadCheckList(UPLOAD_MODE.STUDY));
         }
 
+        /// <summary>
+        /// The judge text of a practice for the current week sent now: on time within limitTime
+        /// hours of the start of the class day (in the sample, today), else late by the whole
+        /// hours past them.
+        /// </summary>
+        internal static string JudgeOfTheCurrentWeek()
+        {
+            DateTime now = dataStream.ServerTime();
+            int[] classTime = dataStream.ReadClass_studyTime(1);
+            DateTime classDay = now.Date.AddDays(classTime[0] - (int)now.DayOfWeek);
+            int hoursLate = (int)(now - classDay).TotalHours - classTime[1];
+            return hoursLate > 0 ? $"당일:+{hoursLate}H" : "완벽한 제출";
+        }
+
         [Fact]
         public void The_judge_counts_from_the_class_day_of_the_week()
         {
             Student("2023110042", 1);
             int year = variableCommon.StudyYear;
             string startDay = dataStream.ReadStudy_startDay(1);
-            int lastWeek = variableCommon.StudyWeek - 1;
-
-            Assert.Matches("^제출:\\+\\d+일$", judge.JudgeComment(year, 1, 1, startDay, UPLOAD_MODE.STUDY));
-            Assert.Matches("^(완벽한 제출|당일:\\+\\d+H|제출:\\+[1-7]일)$", judge.JudgeComment(year, 1, lastWeek, startDay, UPLOAD_MODE.STUDY));
-            // Reports have seven days after the class day.
-            Assert.Equal("완벽한 제출", judge.JudgeComment(year, 1, lastWeek, startDay, UPLOAD_MODE.REPORT));
-            int daysLate = int.Parse(Regex.Match(judge.JudgeComment(year, 1, 1, startDay, UPLOAD_MODE.REPORT), "^제출:\\+(\\d+)일$").Groups[1].Value);
-            Assert.True(daysLate > 7);
-
+            int week = variableCommon.StudyWeek;
             var seen = new List<string>();
             Ui.Drive(Ui.Answer("수업시작 전", DialogResult.OK, seen), Ui.Answer("수업정보 없음", DialogResult.OK, seen));
-            Assert.Equal("FUTURE", judge.JudgeComment(year, 1, 16, startDay, UPLOAD_MODE.STUDY));
+
+            Assert.Equal(JudgeOfTheCurrentWeek(), judge.JudgeComment(year, 1, week, startDay, UPLOAD_MODE.STUDY));
+            Assert.Equal("제출:+7일", judge.JudgeComment(year, 1, week - 1, startDay, UPLOAD_MODE.STUDY));
+            // Reports have seven days after the class day.
+            Assert.Equal("완벽한 제출", judge.JudgeComment(year, 1, week - 1, startDay, UPLOAD_MODE.REPORT));
+            Assert.Equal("제출:+14일", judge.JudgeComment(year, 1, week - 2, startDay, UPLOAD_MODE.REPORT));
+            Assert.Equal("FUTURE", judge.JudgeComment(year, 1, week + 1, startDay, UPLOAD_MODE.STUDY));
             Assert.Equal("NULL", judge.JudgeComment(year, 999, 1, startDay, UPLOAD_MODE.STUDY));
             Assert.Equal(new[] { "수업시작 전", "수업정보 없음" }, seen);
         }

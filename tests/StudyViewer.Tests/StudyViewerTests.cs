@@ -208,7 +208,7 @@ namespace StudyViewer.Tests
             Confirm(viewer, 1, 1, hakNumber, seen);
             Select(viewer, "tabControl_mainMenu", "tabPageMain_uploadStudy");
             Assert.Equal(UPLOAD_MODE.STUDY, viewer.UploadMode);
-            int week = variableCommon.StudyWeek - 1;
+            int week = variableCommon.StudyWeek;
             Choose(viewer, "mcBoxStudy_weekDay", week);
 
             string source = Work("main.c", "int main(void) { return 0; }\n");
@@ -245,13 +245,15 @@ namespace StudyViewer.Tests
                     return true;
                 },
                 Ui.Answer("제출완료", DialogResult.OK, seen));
+            string judgeBefore = MelleRiaTests.JudgeOfTheCurrentWeek();
             Click(viewer, "mBtnStudy_submit");
             Ui.Until(() => Ui.Get<TabControl>(viewer, "tabControlSub_studyUpload").SelectedTab.Name == "tabPageStudy_check", 60);
 
             Assert.Equal(new[] { "입력정보 확인", "제출파일 확인", "파일 확인", "제출정보 확인", "실습파일 확인" }, seen.Take(5));
             Assert.Equal("제출완료", seen.Last());
             string judgeText = Field("tbStudyPractice", "judge", hakNumber);
-            Assert.Matches("^(완벽한 제출|당일:\\+\\d+H|제출:\\+[1-7]일)$", judgeText);
+            // The hour may turn while the submission runs.
+            Assert.Contains(judgeText, new[] { judgeBefore, MelleRiaTests.JudgeOfTheCurrentWeek() });
             string score = Field("tbStudyPractice", "gameScore", hakNumber);
             // A game won with no mistake at 300 seconds and 30 mistakes scores (15 + 45) * 9.
             Assert.Equal(seen.Contains("참! 잘했어요.") ? "540" : "-999999", score);
