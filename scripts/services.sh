@@ -86,7 +86,7 @@ if ! cmp -s "$CERT/localhost.crt" /usr/local/share/ca-certificates/studyviewer-m
     cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null
 fi
 stop mail
-nohup /usr/bin/python3 stubs/mailserver.py "$CERT/localhost.crt" "$CERT/localhost.key" "$RUN/mail" \
+SMTP_PASSWORD=$(setting SmtpPassword) nohup /usr/bin/python3 stubs/mailserver.py "$CERT/localhost.crt" "$CERT/localhost.key" "$RUN/mail" \
     > "$RUN/mail.log" 2>&1 &
 echo $! > "$RUN/mail.pid"
 wait_for 587

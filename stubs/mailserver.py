@@ -1,8 +1,9 @@
 """Stand-in for the SMTP server that CopyMailSend names (smtp.gmail.com), which can't be reached here.
 
 Serves SMTP on 127.0.0.1:587 with STARTTLS and login (aiosmtpd, Debian's python3-aiosmtpd). Login
-accepts only the account that CopyMailSend sends with, and each message is saved as a .eml file.
-Usage: python3 mailserver.py CERT_FILE KEY_FILE MAIL_FOLDER
+accepts only the account that CopyMailSend sends with (its password, the program's SmtpPassword
+setting, comes in SMTP_PASSWORD), and each message is saved as a .eml file.
+Usage: SMTP_PASSWORD=... python3 mailserver.py CERT_FILE KEY_FILE MAIL_FOLDER
 """
 import asyncio
 import os
@@ -14,11 +15,10 @@ from aiosmtpd.controller import Controller
 from aiosmtpd.smtp import AuthResult
 
 USER = b"studyclub.notify@mail.example"
-PASSWORD = b"SMTP_APP_PASSWORD"
 
 
 def authenticator(server, session, envelope, mechanism, auth_data):
-    ok = getattr(auth_data, "login", None) == USER and getattr(auth_data, "password", None) == PASSWORD
+    ok = getattr(auth_data, "login", None) == USER and getattr(auth_data, "password", None) == os.environ["SMTP_PASSWORD"].encode()
     return AuthResult(success=ok)
 
 

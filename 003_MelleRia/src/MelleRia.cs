@@ -67,13 +67,13 @@ namespace MelleRia
             DateTime startDate = new DateTime(serverTime.Year, int.Parse(dayList[0]), int.Parse(dayList[1]));
 
             Calendar calendar = CultureInfo.CurrentCulture.Calendar;
-            // The two week numbers use different rules: FirstDay for today and FirstFullWeek for
-            // the start date. The difference is then clamped to 1..16. For example, week 12 today
-            // minus week 9 at the start gives 3. A start date still in the future gives 1, and a
-            // term that ran long still gives 16.
+            // Both week numbers use the same rule (FirstDay, Sunday), as the judge counts them, and
+            // the start's own week is week 1. The result is then clamped to 1..16. For example,
+            // week 12 today with week 9 at the start gives 4. A start date still in the future
+            // gives 1, and a term that ran long still gives 16.
             studyWeek
                 = calendar.GetWeekOfYear(currentDate, CalendarWeekRule.FirstDay, DayOfWeek.Sunday)
-                    - calendar.GetWeekOfYear(startDate, CalendarWeekRule.FirstFullWeek, DayOfWeek.Sunday);
+                    - calendar.GetWeekOfYear(startDate, CalendarWeekRule.FirstDay, DayOfWeek.Sunday) + 1;
             if (studyWeek < 1)
                 studyWeek = 1;
             if (studyWeek > 16)
@@ -113,7 +113,7 @@ namespace MelleRia
 
             try
             {
-                MailMessage objMessage = new MailMessage();
+                using MailMessage objMessage = new MailMessage();
                 objMessage.To.Add("submission.review@mail.example");
                 objMessage.From = new MailAddress("studyclub.notify@mail.example", "StudyClub", System.Text.Encoding.UTF8);
                 objMessage.Subject = string.Format("학번 : {0} 제출파일 복사의심", variableCommon.HakNumber);
@@ -124,16 +124,18 @@ namespace MelleRia
                 objMessage.Priority = MailPriority.High;
                 objMessage.DeliveryNotificationOptions = DeliveryNotificationOptions.OnFailure;
 
-                SmtpClient client = new SmtpClient();
+                using SmtpClient client = new SmtpClient();
                 client.Host = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"] ?? "smtp.gmail.com";
                 client.Port = 587;
                 client.EnableSsl = true;
                 client.Timeout = 5000;
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;
                 client.UseDefaultCredentials = false;
-                client.Credentials = new NetworkCredential("studyclub.notify@mail.example", "SMTP_APP_PASSWORD");
+                // The account's password comes from the SmtpPassword setting, not from the code.
+                client.Credentials = new NetworkCredential("studyclub.notify@mail.example", System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"]);
                 client.Send(objMessage);
-                // The message is only disposed after a successful send.
+                // The message and the client are disposed when the block ends, whether or not the
+                // send throws.
                 objMessage.Dispose();
             }
             catch (Exception ex)
@@ -235,7 +237,7 @@ namespace MelleRia
 
             try
             {
-                FtpClient conn = new FtpClient(_ftpAddress);
+                using FtpClient conn = new FtpClient(_ftpAddress);
                 //FTP 서비스 접속테스트
                 conn.Credentials = new NetworkCredential(_ftpUser, _ftpPwd);
                 conn.Connect();
@@ -301,7 +303,7 @@ namespace MelleRia
         {
             try
             {
-                FtpClient conn = new FtpClient(_ftpAddress);
+                using FtpClient conn = new FtpClient(_ftpAddress);
                 //FTP 서비스 접속테스트
                 conn.Credentials = new NetworkCredential(_ftpUser, _ftpPwd);
                 conn.Connect();
@@ -471,7 +473,7 @@ namespace MelleRia
 
             try
             {
-                FtpClient conn = new FtpClient(_ftpAddress);
+                using FtpClient conn = new FtpClient(_ftpAddress);
                 //FTP 서비스 접속테스트
                 conn.Credentials = new NetworkCredential(_ftpUser, _ftpPwd);
                 conn.Connect();
@@ -595,12 +597,11 @@ namespace MelleRia
                 }
                 else if (ts.Days == 0)
                 {
-                    // ts1 measures from the class day plus sTime[1] hours. The hour part of its
-                    // text is taken. A negative span such as "-02:10:00" gives -2, and "-00:30:00"
-                    // gives 0, so both count as on time.
+                    // ts1 measures from the class day plus sTime[1] hours. Its whole hours are
+                    // taken, truncated toward zero: a span of -2h10m gives -2, -30m gives 0 and one
+                    // of more than a day before gives -25 or less, so all count as on time.
                     TimeSpan ts1 = sDateTime - sendLastDate.AddHours(sTime[1]);
-                    string[] sTimeArray = ts1.ToString().Split(':');
-                    int passHour = Convert.ToInt32(sTimeArray[0]);
+                    int passHour = (int)ts1.TotalHours;
                     // Only whole hours past the class hour count as late. For example, 1h59m past
                     // gives "당일:+1H".
                     if (passHour > 0)

@@ -861,9 +861,9 @@ namespace MelleRia
                     uint hakNumber = uint.Parse(variableCommon.HakNumber);
                     if (isDuplicate)
                     {
-                        // The UPDATE replaces the file, size, judge and MAC address, but leaves
-                        // gameScore as it was. Only the INSERT stores gameScore.
-                        strCmd = string.Format("UPDATE {0}_{1} SET fileName = @fileName, fileSize = {2}, judge = @judge, macAddress = @macAddress WHERE subjectId = {3} AND hakNumber = {4} AND className = @className AND week = {5}"
+                        // The UPDATE replaces the file, size, judge and MAC address, and the
+                        // gameScore when a game was won (above 0). A skipped game keeps the score.
+                        strCmd = string.Format("UPDATE {0}_{1} SET fileName = @fileName, fileSize = {2}, judge = @judge, macAddress = @macAddress, gameScore = IF(@gameScore > 0, @gameScore, gameScore) WHERE subjectId = {3} AND hakNumber = {4} AND className = @className AND week = {5}"
                             , strTable, variableCommon.StudyYear, fileSize, variableCommon.SelectSubjectId, hakNumber, variableCommon.SelectWeek);
                     }
                     else
@@ -872,7 +872,9 @@ namespace MelleRia
                         , strTable, variableCommon.StudyYear, variableCommon.SelectSubjectId, hakNumber, variableCommon.SelectWeek, fileSize, gameScore);
                     }
                     // Parameters are added before the command text is chosen. The UPDATE and
-                    // INSERT texts use the same four names, so the same set serves both.
+                    // INSERT texts use the same four names, so the same set serves both; only the
+                    // UPDATE reads @gameScore.
+                    cmd.Parameters.AddWithValue("@gameScore", gameScore);
                     cmd.Parameters.AddWithValue("@fileName", createFile ?? string.Empty);
                     cmd.Parameters.AddWithValue("@judge", strJudge);
                     cmd.Parameters.AddWithValue("@macAddress", variableCommon.MacAddress ?? string.Empty);

@@ -69,6 +69,19 @@ namespace StudyViewer.Tests
             Assert.Equal(week, variableCommon.StudyWeek);
             // The week counts from the first class: one more for every seven days, give or take the week rules.
             Assert.InRange(week, (server.Date - start).Days / 7, (server.Date - start).Days / 7 + 2);
+
+            // A first class in the year's first days counts its weeks by the same rule as today:
+            // the week (Sunday to Saturday) that holds it is week 1.
+            DateTime firstSunday = new DateTime(server.Year, 1, 1).AddDays(-(int)new DateTime(server.Year, 1, 1).DayOfWeek);
+            Ui.Sql("UPDATE tbSubjectInfo SET studyDay = @p0 WHERE subjectId = 2", "1,1");
+            try
+            {
+                Assert.Equal(Math.Min(16, (server.Date - firstSunday).Days / 7 + 1), defaultFunction.CurrentStudyWeek(2));
+            }
+            finally
+            {
+                Ui.Sql("UPDATE tbSubjectInfo SET studyDay = @p0 WHERE subjectId = 2", dataStream.ReadStudy_startDay(1));
+            }
         }
 
         [Fact]
@@ -84,10 +97,12 @@ namespace StudyViewer.Tests
             Assert.True(dataStream.SaveUpload(false, "a.zip", 500, 300, UPLOAD_MODE.STUDY));
             Assert.True(dataStream.CheckDuplicate(UPLOAD_MODE.STUDY));
             Assert.False(dataStream.CheckDuplicate(UPLOAD_MODE.REPORT));
-            // An update replaces the file but keeps the game score of the first record.
+            // An update replaces the file and the score of a new game; a skipped game keeps the score.
             Assert.True(dataStream.SaveUpload(true, "b.zip", 600, 900, UPLOAD_MODE.STUDY));
             string table = "tbStudyPractice_" + variableCommon.StudyYear;
-            Assert.Equal("b.zip/600/300", Ui.Sql($"SELECT CONCAT(fileName, '/', fileSize, '/', gameScore) FROM {table} WHERE hakNumber = @p0", "2023110040"));
+            Assert.Equal("b.zip/600/900", Ui.Sql($"SELECT CONCAT(fileName, '/', fileSize, '/', gameScore) FROM {table} WHERE hakNumber = @p0", "2023110040"));
+            Assert.True(dataStream.SaveUpload(true, "c.zip", 600, -999999, UPLOAD_MODE.STUDY));
+            Assert.Equal("c.zip/600/900", Ui.Sql($"SELECT CONCAT(fileName, '/', fileSize, '/', gameScore) FROM {table} WHERE hakNumber = @p0", "2023110040"));
             Assert.Equal("제출:+7일", dataStream.ReadCheckList(UPLOAD_MODE.STUDY)[week]);
 
             // A copy is the same size from the same machine by another student of the class and week.
@@ -101,7 +116,7 @@ namespace StudyViewer.Tests
             // The ranking keeps each student's best score above zero, best first.
             Dictionary<int, string[]> classRanking = dataStream.ReadDefaultInfo_scoreList(1, "A");
             Assert.Equal(new[] { "2023110001", "1884" }, classRanking[1]);
-            Assert.Contains(classRanking.Values, row => row[0] == "2023110040" && row[1] == "300");
+            Assert.Contains(classRanking.Values, row => row[0] == "2023110040" && row[1] == "900");
             Dictionary<int, string[]> ranking = dataStream.ReadStudy_gameScore(1);
             Assert.Equal(Enumerable.Range(1, ranking.Count), ranking.Keys);
             Assert.Contains(ranking.Values, row => row[0] == "2023110003" && row[1] == "B" && row[2] == "420");
@@ -144,6 +159,19 @@ namespace StudyViewer.Tests
             Assert.Equal("FUTURE", judge.JudgeComment(year, 1, week + 1, startDay, UPLOAD_MODE.STUDY));
             Assert.Equal("NULL", judge.JudgeComment(year, 999, 1, startDay, UPLOAD_MODE.STUDY));
             Assert.Equal(new[] { "수업시작 전", "수업정보 없음" }, seen);
+
+            // The day before a class day whose practices are on time for 24 hours from its start.
+            DateTime now = dataStream.ServerTime();
+            Ui.Sql("UPDATE tbClassInfo SET studyTime = @p0, limitTime = @p1 WHERE classId = 2", ((int)now.DayOfWeek + 1) % 7, 24);
+            try
+            {
+                int tomorrowsWeek = now.DayOfWeek == DayOfWeek.Saturday ? week + 1 : week;
+                Assert.Equal("완벽한 제출", judge.JudgeComment(year, 2, tomorrowsWeek, startDay, UPLOAD_MODE.STUDY));
+            }
+            finally
+            {
+                Ui.Sql("UPDATE tbClassInfo b JOIN tbClassInfo a ON a.classId = 1 SET b.studyTime = a.studyTime, b.limitTime = a.limitTime WHERE b.classId = 2");
+            }
         }
 
         [Fact]
