@@ -178,6 +178,12 @@ namespace CardGames
             _matchSuccess = 0;
             _continueMatch = 0;
             _totalScore = 0;
+            // A card left open or a wrong pair still shown when the last game stopped belongs to
+            // that game, so the new one starts with no open card.
+            _firstCard = -1;
+            _secondCard = -1;
+            _isMissMatch = false;
+            _showMissMatchTimer = 1;
 
             Random rgen = new Random();
 
@@ -311,9 +317,8 @@ namespace CardGames
             lstGame_scoreList.Items.Clear();
             Dictionary<int, string[]> gameScoreInfo = dataStream.ReadStudy_gameScore(SubjectId);
 
-            // Rows are filled only when the server returns more than one entry. A single entry
-            // leaves the list empty.
-            if (gameScoreInfo.Count > 1)
+            // Rows are filled whenever the server returns an entry.
+            if (gameScoreInfo.Count > 0)
             {
                 foreach (KeyValuePair<int, string[]> data in gameScoreInfo)
                 {

@@ -105,7 +105,7 @@ namespace StudyViewer.Tests
             Ui.Connect();
             var game = new CardGamesForm { SubjectId = 1 };
             var seen = new List<string>();
-            bool stoppedAtMistakes = false, openAfterNo = false;
+            bool stoppedAtMistakes = false, openAfterNo = false, matchedAfterPause = false;
             int misses = 0;
             string[] topRank = null;
             int ranked = -1;
@@ -129,6 +129,18 @@ namespace StudyViewer.Tests
                 () => { stoppedAtMistakes = !Playing(game) && Ui.Get<Button>(game, "btnGame_play").Enabled; return true; },
                 Ui.Wait(() => !ShowingMiss(game)),
                 () => { Click(game, "btnGame_play"); return true; },
+                // A card left open when play is paused is not compared with the next game's cards.
+                Ui.Wait(() => Playing(game)),
+                () => { Cards(game)[0].PerformClick(); Click(game, "btnGame_play"); Click(game, "btnGame_play"); return true; },
+                Ui.Wait(() => Playing(game)),
+                () =>
+                {
+                    int[] pair = Enumerable.Range(1, 17).GroupBy(card => Number(game, card)).First(cards => cards.Count() == 2).ToArray();
+                    Cards(game)[pair[0]].PerformClick();
+                    Cards(game)[pair[1]].PerformClick();
+                    matchedAfterPause = !Cards(game)[pair[0]].Enabled && !Cards(game)[pair[1]].Enabled;
+                    return true;
+                },
                 Ui.Answer("시간초과", DialogResult.OK, seen),
                 () =>
                 {
@@ -148,6 +160,7 @@ namespace StudyViewer.Tests
 
             Assert.Equal(new[] { "게임 패배", "시간초과", "게임포기 선언!", "게임포기 선언!" }, seen);
             Assert.True(stoppedAtMistakes);
+            Assert.True(matchedAfterPause);
             Assert.True(openAfterNo);
             Assert.False(game.IsGameEnd);
             Assert.Equal(MelleRia.dataStream.ReadStudy_gameScore(1).Count, ranked);
