@@ -23,7 +23,8 @@ namespace StudyViewer
 
         private void lstViewReport_uploadList_DrawSubItem(object sender, System.Windows.Forms.DrawListViewSubItemEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            //전체선택 CheckBox는 처음 한 번만 추가함.
+            if (e.ColumnIndex == 0 && !lstViewReport_uploadList.Controls.OfType<System.Windows.Forms.CheckBox>().Any())
             {
                 System.Windows.Forms.CheckBox cb = new System.Windows.Forms.CheckBox();
                 cb.Text = "";
@@ -84,7 +85,7 @@ namespace StudyViewer
             if (lstViewReport_uploadList.SelectedItems.Count > 0)
             {
                 lstViewReport_uploadList.Items[0].Focused = false;
-                lstViewReport_uploadList.Items[0].Selected = false;
+                lstViewReport_uploadList.SelectedItems.Clear();
             }
             if (lstViewReport_uploadList.Items.Count > 0)
             {
@@ -111,15 +112,14 @@ namespace StudyViewer
                 foreach (string eachFiles in ofd.FileNames)
                 {
                     System.IO.DirectoryInfo finfo = new System.IO.DirectoryInfo(eachFiles);
-                    string fType = finfo.Attributes.ToString();
 
-                    if (fType.Equals("Directory"))
+                    if (finfo.Attributes.HasFlag(System.IO.FileAttributes.Directory))
                     {
                         bool isAdd = DirFileAdder(finfo);
                         if (!isAdd)
                             break;
                     }
-                    else if (fType.Equals("Archive") || fType.Equals("Normal"))
+                    else
                     {
                         bool isAdd = FileListAdder(eachFiles);
                         if (!isAdd)
@@ -145,7 +145,7 @@ namespace StudyViewer
             CybeLio.SubmitMessage submitMessege = new CybeLio.SubmitMessage();
             submitMessege.SetContent("제출정보 확인", "레포트 제출정보를 반드시 확인하세요.", "레포트 제출정보가 확실한가요?", detail, CybeLio.TYPE.SUBMIT);
             System.Windows.Forms.DialogResult dr = submitMessege.ShowDialog();
-            if (dr == System.Windows.Forms.DialogResult.No)
+            if (dr != System.Windows.Forms.DialogResult.Yes)
                 return;
             if (string.IsNullOrEmpty(MelleRia.variableCommon.MacAddress) || MelleRia.variableCommon.MacAddress.Length < 10)
             {
@@ -240,7 +240,12 @@ namespace StudyViewer
                 else
                 {
                     MelleRia.dataStream.DeleteUpload(UploadMode);
+                    await ViewUploadSplash(false);
                 }
+            }
+            else
+            {
+                await ViewUploadSplash(false);
             }
         }
         private void ReportCheck()

@@ -74,7 +74,7 @@ namespace StudyViewer
                     "입력된 정보가 확실한가요?",
                     detail, TYPE.WAIT);
                 DialogResult dialogResult = submitMessage.ShowDialog();
-                if (dialogResult == DialogResult.No) return;
+                if (dialogResult != DialogResult.Yes) return;
 
                 // A closed class keeps the inputs editable and the tabs disabled, even though the
                 // student already confirmed the details.
@@ -101,10 +101,9 @@ namespace StudyViewer
                 string strStatus = string.Format("과목 : {0}, 학번 : {1}, 분반 : {2}", variableCommon.SubjectName, variableCommon.HakNumber, variableCommon.ClassName);
 
                 Dictionary<int, string[]> scoreList = dataStream.ReadDefaultInfo_scoreList(variableCommon.SelectSubjectId, variableCommon.ClassName);
-                // The score table is filled only when more than one row comes back; a single row
-                // adds nothing. Rows are appended on every confirmation without clearing earlier
-                // ones.
-                if (scoreList.Count > 1)
+                // The score table is emptied and filled again on every confirmation.
+                dgvDefaultInfo_scoreList.Rows.Clear();
+                if (scoreList.Count > 0)
                 {
                     foreach (KeyValuePair<int, string[]> kvp in scoreList)
                     {
@@ -144,9 +143,9 @@ namespace StudyViewer
                 return false;
             }
 
-            // The student number must be exactly MaxHakNumber characters; shorter and longer input
-            // are both rejected.
-            if (variableCommon.HakNumber.Length != variableCommon.MaxHakNumber)
+            // The student number must be exactly MaxHakNumber digits; shorter and longer input and
+            // any other character (a pasted letter, say) are rejected.
+            if (variableCommon.HakNumber.Length != variableCommon.MaxHakNumber || !variableCommon.HakNumber.All(char.IsDigit))
             {
                 message.SetContent("학번확인",
                     "학번이 올바르게 입력되지 않았습니다.\r\n학번을 정확하게 입력하세요.",
@@ -175,7 +174,7 @@ namespace StudyViewer
             if (e.RowIndex < 0) return;
 
             string strRowNumber = (e.RowIndex + 1).ToString();
-            Font font = new Font("굴림", 9, FontStyle.Regular);
+            using Font font = new Font("굴림", 9, FontStyle.Regular);
             SizeF size = e.Graphics.MeasureString(strRowNumber, font);
             // The row number is right-aligned 3 pixels inside the row header and placed 30% of the
             // first cell's content height below the row top.
@@ -230,11 +229,11 @@ namespace StudyViewer
 
         private void lstViewDownload_fileList_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            // The select-all check box and its Click handler are added on the first header paint
+            // only; later paints draw the header as it is.
+            if (e.ColumnIndex == 0 && !lstViewDownload_fileList.Controls.OfType<CheckBox>().Any())
             {
                 CheckBox cBoxDownList = new CheckBox();
-                // This handler adds a new select-all check box to the list's controls and attaches
-                // another Click handler on every header paint.
                 cBoxDownList.Text = ""; lstViewDownload_fileList.SuspendLayout();
 
                 e.DrawBackground(); cBoxDownList.BackColor = Color.Transparent;
@@ -262,7 +261,7 @@ namespace StudyViewer
             if (lstViewDownload_fileList.SelectedItems.Count > 0)
             {
                 lstViewDownload_fileList.Items[0].Focused = false;
-                lstViewDownload_fileList.Items[0].Selected = false;
+                lstViewDownload_fileList.SelectedItems.Clear();
             }
 
             if (lstViewDownload_fileList.Items.Count > 0)
@@ -324,8 +323,7 @@ namespace StudyViewer
             if (fbDialog.ShowDialog() == DialogResult.Cancel) return;
 
             string selectFolder = fbDialog.SelectedPath;
-            // The student number must be all digits here or int.Parse throws; validation only
-            // checks its length.
+            // The confirmed student number holds only digits.
             int targetHak = int.Parse(variableCommon.HakNumber);
 
             fileStream.StudyFileDownloads(DownTargetPath, selectFolder, downloadList, DownSubjectId, targetHak);
@@ -391,12 +389,10 @@ namespace StudyViewer
                 string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
                 foreach (string file in files)
                 {
-                    // The check is for the whole attribute text, so a file or folder with any
-                    // extra flag such as ReadOnly or Hidden matches none of the names and is
-                    // silently ignored. A plain file is Archive on Windows and Normal on Mono.
+                    // A folder is known by its Directory flag, whatever other flags (ReadOnly,
+                    // Hidden) it has; anything else is a file.
                     DirectoryInfo di = new DirectoryInfo(file);
-                    string data = di.Attributes.ToString();
-                    if (data.Equals("Directory"))
+                    if (di.Attributes.HasFlag(FileAttributes.Directory))
                     {
                         bool bRtn = DirFileAdder(di);
                         // A false return from an adder stops processing of the remaining dropped
@@ -404,7 +400,7 @@ namespace StudyViewer
                         if (!bRtn) break;
                     }
 
-                    else if (data.Equals("Archive") || data.Equals("Normal"))
+                    else
                     {
                         bool bRtn = FileListAdder(file);
                         if (!bRtn) break;
@@ -435,7 +431,8 @@ namespace StudyViewer
 
         private void lstViewStudy_uploadList_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            // As in the download list, the select-all check box is added once.
+            if (e.ColumnIndex == 0 && !lstViewStudy_uploadList.Controls.OfType<CheckBox>().Any())
             {
                 CheckBox cBoxDownList = new CheckBox();
                 cBoxDownList.Text = ""; lstViewStudy_uploadList.SuspendLayout();
@@ -491,11 +488,11 @@ namespace StudyViewer
             DialogResult dialogResult = message.ShowDialog();
             if (dialogResult == DialogResult.No) return;
 
-            // Only the first item is deselected, on the assumption that it holds the selection.
+            // Every selected item is deselected before the checked ones are removed.
             if (lstViewStudy_uploadList.SelectedItems.Count > 0)
             {
                 lstViewStudy_uploadList.Items[0].Focused = false;
-                lstViewStudy_uploadList.Items[0].Selected = false;
+                lstViewStudy_uploadList.SelectedItems.Clear();
             }
 
             if (lstViewStudy_uploadList.Items.Count > 0)
@@ -530,15 +527,14 @@ namespace StudyViewer
             foreach (string file in dialog.FileNames)
             {
                 DirectoryInfo di = new DirectoryInfo(file);
-                string data = di.Attributes.ToString();
 
-                if (data.Equals("Directory"))
+                if (di.Attributes.HasFlag(FileAttributes.Directory))
                 {
                     bool bRtn = DirFileAdder(di);
                     if (!bRtn) break;
                 }
 
-                else if (data.Equals("Archive") || data.Equals("Normal"))
+                else
                 {
                     bool bRtn = FileListAdder(file);
                     if (!bRtn) break;
@@ -574,7 +570,7 @@ namespace StudyViewer
                 "실습 제출정보가 확실한가요?",
                 detail, TYPE.INFOBUTTON);
             DialogResult dialogResult = submitMessage.ShowDialog();
-            if (dialogResult == DialogResult.No) return;
+            if (dialogResult != DialogResult.Yes) return;
 
             // The machine identifier must be present and at least 10 characters before any zip is
             // built; the student is asked to capture the message showing the value found.
@@ -660,8 +656,8 @@ namespace StudyViewer
                 message.ShowDialog();
             }
 
-            // The splash is locked from here on; every exit path below that returns early unlocks
-            // it first so the form does not stay blocked.
+            // The splash is locked from here on; every exit path below unlocks it so the form does
+            // not stay blocked.
             await this.ViewUploadSplash(bLock: true);
 
             if (isCopyFile)
@@ -710,7 +706,12 @@ namespace StudyViewer
                 else
                 {
                     dataStream.DeleteUpload(UploadMode);
+                    await this.ViewUploadSplash(bLock: false);
                 }
+            }
+            else
+            {
+                await this.ViewUploadSplash(bLock: false);
             }
         }
 
@@ -787,14 +788,13 @@ namespace StudyViewer
                 foreach (string file in files)
                 {
                     DirectoryInfo di = new DirectoryInfo(file);
-                    string data = di.Attributes.ToString();
-                    if (data.Equals("Directory"))
+                    if (di.Attributes.HasFlag(FileAttributes.Directory))
                     {
                         bool bRtn = DirFileAdder(di);
                         if (!bRtn) break;
                     }
 
-                    else if (data.Equals("Archive") || data.Equals("Normal"))
+                    else
                     {
                         bool bRtn = FileListAdder(file);
                         if (!bRtn) break;

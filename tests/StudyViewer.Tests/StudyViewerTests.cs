@@ -83,6 +83,46 @@ namespace StudyViewer.Tests
                 $"{variableCommon.StudyYear}.{now.Month}.{now.Day}_{hakNumber}.zip");
         }
 
+        /// <summary>The card game, played to a win, or the skip notice, whichever the submission shows.</summary>
+        private static Func<bool> GameOrSkip(List<string> seen) => () =>
+        {
+            Form top = Ui.TopModal();
+            if (top is CardGamesForm game)
+                Ui.Drive(CardGameTests.Win(game, seen));
+            else if (top == null || Ui.Title(top) != "미니게임 승리")
+                return false;
+            else
+                top.DialogResult = DialogResult.OK;
+            return true;
+        };
+
+        /// <summary>A submission that fails after the wait card is shown ends with the card hidden again.</summary>
+        private static void FailingSubmit(Viewer viewer, string button, string waitCard, params Func<bool>[] steps)
+        {
+            Ui.Drive(steps);
+            Click(viewer, button);
+            var card = Ui.Get<Control>(viewer, waitCard);
+            Assert.True(card.Visible);
+            Ui.Until(() => !card.Visible, 20);
+        }
+
+        /// <summary>Checks the row of the file in the list and removes it with the delete button.</summary>
+        private static void Remove(Viewer viewer, string list, string button, string name)
+        {
+            Ui.Get<ListView>(viewer, list).Items.Cast<ListViewItem>().Single(item => item.SubItems[1].Text == name).Checked = true;
+            Ui.Drive(Ui.Answer("선택항목 삭제", DialogResult.OK));
+            Click(viewer, button);
+        }
+
+        /// <summary>The class's upload folder of the week is missing on the file server while the action runs.</summary>
+        private static void WithoutUploadFolder(string folder, int week, Action action)
+        {
+            string path = Path.Combine(MelleRiaTests.RunFolder, "ftp", folder, "embedded_arduino", "practice_" + week, "A");
+            Directory.Move(path, path + ".away");
+            try { action(); }
+            finally { Directory.Move(path + ".away", path); }
+        }
+
         [Fact]
         public void Start_opens_the_window_titled_with_the_school_year_and_semester()
         {
@@ -117,6 +157,11 @@ namespace StudyViewer.Tests
             Assert.Equal("정보확인", Ui.Get<Button>(viewer, "mBtn_studentCheck").Text);
             Assert.True(Ui.Get<ComboBox>(viewer, "mcBox_subjectName").Enabled);
             Assert.False(Ui.Get<TabPage>(viewer, "tabPageMain_uploadStudy").Enabled);
+
+            // Confirming again shows the ranking once.
+            int rows = ranking.Rows.Count;
+            Confirm(viewer, 1, 1, "2023110050", seen);
+            Assert.Equal(rows, ranking.Rows.Count);
             viewer.Close();
         }
 
@@ -134,6 +179,10 @@ namespace StudyViewer.Tests
             number.Text = "20231";
             Ui.Drive(Ui.Answer("학번확인", DialogResult.OK, seen));
             Click(viewer, "mBtn_studentCheck");
+            // A pasted letter is refused like a wrong length.
+            number.Text = "2023a10050";
+            Ui.Drive(Ui.Answer("", DialogResult.OK, seen));
+            Click(viewer, "mBtn_studentCheck");
             number.Text = "2023110050";
             Ui.Drive(Ui.Answer("수업 반 확인", DialogResult.OK, seen));
             Click(viewer, "mBtn_studentCheck");
@@ -143,7 +192,7 @@ namespace StudyViewer.Tests
             Assert.False(Ui.Get<TabPage>(viewer, "tabPageMain_uploadStudy").Enabled);
             Confirm(viewer, 1, 1, "2023110050", seen, DialogResult.No);
             Assert.False(Ui.Get<TabPage>(viewer, "tabPageMain_uploadStudy").Enabled);
-            Assert.Equal(new[] { "과목선택", "학번입력", "학번확인", "수업 반 확인", "입력정보 확인", "학기가 마감되었습니다.", "입력정보 확인" }, seen);
+            Assert.Equal(new[] { "과목선택", "학번입력", "학번확인", "학번확인", "수업 반 확인", "입력정보 확인", "학기가 마감되었습니다.", "입력정보 확인" }, seen);
 
             // Only digits are typed, and no more than the school's student number length.
             var letter = new KeyPressEventArgs('a');
@@ -169,7 +218,9 @@ namespace StudyViewer.Tests
             Assert.Equal(new[] { "blink.ino", "report_form.txt", "week1_guide.txt" }, files.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text).OrderBy(n => n));
             // Painting the list and its select-all header leaves the window's title in place.
             files.Refresh();
+            files.Refresh();
             Assert.StartsWith(ConfigurationManager.AppSettings["SchoolName"], viewer.Text);
+            Assert.Single(files.Controls.OfType<CheckBox>());
 
             Ui.Drive(Ui.Answer("수업자료 선택", DialogResult.OK, seen));
             Click(viewer, "mBtnDownload_fileDown");
@@ -212,6 +263,8 @@ namespace StudyViewer.Tests
             Choose(viewer, "mcBoxStudy_weekDay", week);
 
             string source = Work("main.c", "int main(void) { return 0; }\n");
+            // A read-only file is added like any other.
+            File.SetAttributes(source, FileAttributes.ReadOnly);
             var list = Ui.Get<ListView>(viewer, "lstViewStudy_uploadList");
             var enter = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { source }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
             Raise(list, "OnDragEnter", enter);
@@ -221,6 +274,19 @@ namespace StudyViewer.Tests
             Drop(viewer, "lstViewStudy_uploadList", source);
             Ui.Drive(Ui.Answer("파일 확인", DialogResult.OK, seen));
             Drop(viewer, "lstViewStudy_uploadList", source);
+            Assert.Equal(new[] { "main.c" }, list.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text));
+
+            // A file gone before the zip is made, or a failed upload, ends the submission with no record.
+            var failed = new List<string>();
+            string gone = Work("gone.c", "");
+            Drop(viewer, "lstViewStudy_uploadList", gone);
+            File.Delete(gone);
+            FailingSubmit(viewer, "mBtnStudy_submit", "cardBoxStudy_waitSplash",
+                Ui.Answer("제출정보 확인", DialogResult.Yes, failed), Ui.Answer("파일 압축오류", DialogResult.OK, failed), GameOrSkip(failed));
+            Remove(viewer, "lstViewStudy_uploadList", "mBtnStudy_fileClear", "gone.c");
+            WithoutUploadFolder("study_upload", week, () => FailingSubmit(viewer, "mBtnStudy_submit", "cardBoxStudy_waitSplash",
+                Ui.Answer("제출정보 확인", DialogResult.Yes, failed), GameOrSkip(failed), Ui.Answer("파일 서버 접속오류", DialogResult.OK, failed)));
+            Assert.Null(Field("tbStudyPractice", "judge", hakNumber));
             Assert.Equal(new[] { "main.c" }, list.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text));
 
             // Another student of the class sent a zip of the same size for this week from this machine.
@@ -233,18 +299,7 @@ namespace StudyViewer.Tests
             int mails = Directory.Exists(mail) ? Directory.GetFiles(mail).Length : 0;
 
             Ui.Drive(Ui.Answer("제출정보 확인", DialogResult.Yes, seen), Ui.Answer("실습파일 확인", DialogResult.Yes, seen),
-                () =>
-                {
-                    Form top = Ui.TopModal();
-                    if (top is CardGamesForm game)
-                        Ui.Drive(CardGameTests.Win(game, seen));
-                    else if (top == null || Ui.Title(top) != "미니게임 승리")
-                        return false;
-                    else
-                        top.DialogResult = DialogResult.OK;
-                    return true;
-                },
-                Ui.Answer("제출완료", DialogResult.OK, seen));
+                GameOrSkip(seen), Ui.Answer("제출완료", DialogResult.OK, seen));
             string judgeBefore = MelleRiaTests.JudgeOfTheCurrentWeek();
             Click(viewer, "mBtnStudy_submit");
             Ui.Until(() => Ui.Get<TabControl>(viewer, "tabControlSub_studyUpload").SelectedTab.Name == "tabPageStudy_check", 60);
@@ -297,14 +352,28 @@ namespace StudyViewer.Tests
             Assert.Equal(UPLOAD_MODE.REPORT, viewer.UploadMode);
             int week = variableCommon.StudyWeek;
             string report = Work("report.pdf", "%PDF-1.4 report");
+            File.SetAttributes(report, FileAttributes.ReadOnly);
             Drop(viewer, "lstViewReport_uploadList", report);
+            Assert.Single(Ui.Get<ListView>(viewer, "lstViewReport_uploadList").Items);
 
             DateTime now = dataStream.ServerTime();
             string zip = $"{variableCommon.StudyYear}.{now.Month}.{now.Day}_{hakNumber}.zip";
             fileStream.FileDelete(zip);
-            Ui.Drive(Ui.Answer("제출정보 확인", DialogResult.No, seen));
+            // Closing the confirmation without an answer stops like No.
+            Ui.Drive(Ui.Answer("제출정보 확인", DialogResult.Cancel, seen));
             Click(viewer, "mBtnReport_submit");
             Assert.Equal(-1, fileStream.FileCheck(zip));
+            Assert.Null(Field("tbStudyReport", "judge", hakNumber));
+
+            var failed = new List<string>();
+            string gone = Work("gone.pdf", "");
+            Drop(viewer, "lstViewReport_uploadList", gone);
+            File.Delete(gone);
+            FailingSubmit(viewer, "mBtnReport_submit", "cardBoxReport_waitSplash",
+                Ui.Answer("제출정보 확인", DialogResult.Yes, failed), Ui.Answer("파일 압축오류", DialogResult.OK, failed));
+            Remove(viewer, "lstViewReport_uploadList", "mBtnReport_fileClear", "gone.pdf");
+            WithoutUploadFolder("study_homeWork", week, () => FailingSubmit(viewer, "mBtnReport_submit", "cardBoxReport_waitSplash",
+                Ui.Answer("제출정보 확인", DialogResult.Yes, failed), Ui.Answer("파일 서버 접속오류", DialogResult.OK, failed)));
             Assert.Null(Field("tbStudyReport", "judge", hakNumber));
 
             Ui.Drive(Ui.Answer("제출정보 확인", DialogResult.Yes, seen), Ui.Answer("제출완료", DialogResult.OK, seen));
