@@ -134,9 +134,6 @@ namespace MelleRia
                 // The account's password comes from the SmtpPassword setting, not from the code.
                 client.Credentials = new NetworkCredential("studyclub.notify@mail.example", System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"]);
                 client.Send(objMessage);
-                // The message and the client are disposed when the block ends, whether or not the
-                // send throws.
-                objMessage.Dispose();
             }
             catch (Exception ex)
             {
@@ -284,8 +281,6 @@ namespace MelleRia
                     ma.SetContent("서버접속 오류", "파일서버 접속에 실패하였습니다.", TYPE.Error);
                     ma.ShowDialog();
                 }
-                //FTP 연결끊기
-                conn.Dispose();
             }
             catch (Exception ex)
             {
@@ -357,9 +352,6 @@ namespace MelleRia
                     ma.SetContent("서버접속 오류", "파일서버 접속에 실패하였습니다.", TYPE.Error);
                     ma.ShowDialog();
                 }
-
-                //FTP 연결끊기
-                conn.Dispose();
             }
             catch (Exception ex)
             {
@@ -504,8 +496,6 @@ namespace MelleRia
                     ma.SetContent("파일 서버 접속 오류", "파일 서버에 접속할 수 없습니다.\r\n네트워크 연결이 끊겼거나, 서버가 점검중일 수 있습니다.", TYPE.Error);
                     ma.ShowDialog();
                 }
-
-                conn.Dispose();
 
                 // The local zip is removed after any connect attempt that did not throw, even a
                 // failed one. When an exception occurs the zip is kept.

@@ -76,11 +76,14 @@ namespace StudyViewer.Tests
         private static string Field(string table, string field, string hakNumber) =>
             Ui.Sql($"SELECT {field} FROM {table}_{variableCommon.StudyYear} WHERE hakNumber = @p0", hakNumber)?.ToString();
 
+        /// <summary>The class A folder of the week on the file server, under study_upload or study_homeWork.</summary>
+        private static string UploadFolder(string folder, int week) =>
+            Path.Combine(MelleRiaTests.RunFolder, "ftp", folder, "embedded_arduino", "practice_" + week, "A");
+
         private static string Uploaded(string folder, int week, string hakNumber)
         {
             DateTime now = dataStream.ServerTime();
-            return Path.Combine(MelleRiaTests.RunFolder, "ftp", folder, "embedded_arduino", "practice_" + week, "A",
-                $"{variableCommon.StudyYear}.{now.Month}.{now.Day}_{hakNumber}.zip");
+            return Path.Combine(UploadFolder(folder, week), $"{variableCommon.StudyYear}.{now.Month}.{now.Day}_{hakNumber}.zip");
         }
 
         /// <summary>The card game, played to a win, or the skip notice, whichever the submission shows.</summary>
@@ -117,7 +120,7 @@ namespace StudyViewer.Tests
         /// <summary>The class's upload folder of the week is missing on the file server while the action runs.</summary>
         private static void WithoutUploadFolder(string folder, int week, Action action)
         {
-            string path = Path.Combine(MelleRiaTests.RunFolder, "ftp", folder, "embedded_arduino", "practice_" + week, "A");
+            string path = UploadFolder(folder, week);
             Directory.Move(path, path + ".away");
             try { action(); }
             finally { Directory.Move(path + ".away", path); }
