@@ -18,7 +18,7 @@ if [ -n "$missing" ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q $missing
 fi
 
-setting() { sed -n "s/.*key=\"$1\" value=\"\([^\"]*\)\".*/\1/p" 004_StudyViewer/App.config; }
+setting() { sed -n "s/.*key=\"$1\" value=\"\([^\"]*\)\".*/\1/p" StudyViewer/App.config; }
 USER_NAME=$(setting ServerUser)
 PASSWORD=$(setting ServerPassword)
 
@@ -43,12 +43,12 @@ wait_for 3306
 read -r YEAR SEMESTER STUDYDAY STUDYTIME < <(mysql -N -e "SELECT YEAR(NOW()), IF(MONTH(NOW()) < 8, 1, 2),
     IF(d >= MAKEDATE(YEAR(NOW()), 8), CONCAT(MONTH(d), ',', DAY(d)), '1,8'), DAYOFWEEK(NOW()) - 1
     FROM (SELECT CURDATE() - INTERVAL 56 DAY AS d) t")
-mysql < 003_MelleRia/sql/databases.sql
+mysql < MelleRia/sql/databases.sql
 for db in renvetraStudy velnedexStudy; do
-    sed "s/YYYY/$YEAR/g" 003_MelleRia/sql/schema.sql | mysql "$db"
+    sed "s/YYYY/$YEAR/g" MelleRia/sql/schema.sql | mysql "$db"
 done
 sed -e "s/YYYY/$YEAR/g" -e "s/SEMESTER/$SEMESTER/g" -e "s/STUDYDAY/$STUDYDAY/g" -e "s/STUDYTIME/$STUDYTIME/g" \
-    003_MelleRia/sql/sample.sql | mysql "${USER_NAME}Study"
+    MelleRia/sql/sample.sql | mysql "${USER_NAME}Study"
 
 # --- FTP folders: the upload folders of every class for weeks 1-16, and each subject's materials
 FTP="$RUN/ftp"
