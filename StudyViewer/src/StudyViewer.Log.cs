@@ -1,8 +1,4 @@
-using MaterialSkin.Controls;
-using System.Windows.Forms;
-using System.Drawing.Printing;
 using log4net;
-
 
 namespace StudyViewer
 {
