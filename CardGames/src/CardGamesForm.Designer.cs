@@ -29,7 +29,7 @@ namespace CardGames
             btnGame_cancel = new Button();
             labGame_continueSuccess = new Label();
             labGame_missMatch = new Label();
-            labGame_remineTime = new Label();
+            labGame_remainTime = new Label();
             panel1 = new Panel();
             btnGame_play = new Button();
             cBoxGame_setMissMatch = new ComboBox();
@@ -109,7 +109,7 @@ namespace CardGames
             panel3.Controls.Add(btnGame_cancel);
             panel3.Controls.Add(labGame_continueSuccess);
             panel3.Controls.Add(labGame_missMatch);
-            panel3.Controls.Add(labGame_remineTime);
+            panel3.Controls.Add(labGame_remainTime);
             panel3.Location = new System.Drawing.Point(38, 749);
             panel3.Name = "panel3";
             panel3.Size = new System.Drawing.Size(864, 46);
@@ -147,16 +147,16 @@ namespace CardGames
             labGame_missMatch.Text = "0/0";
             labGame_missMatch.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // labGame_remineTime
+            // labGame_remainTime
             // 
-            labGame_remineTime.Font = new System.Drawing.Font("페이북 Medium", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 129);
-            labGame_remineTime.ForeColor = System.Drawing.Color.Firebrick;
-            labGame_remineTime.Location = new System.Drawing.Point(115, 14);
-            labGame_remineTime.Name = "labGame_remineTime";
-            labGame_remineTime.Size = new System.Drawing.Size(100, 23);
-            labGame_remineTime.TabIndex = 4;
-            labGame_remineTime.Text = "0";
-            labGame_remineTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            labGame_remainTime.Font = new System.Drawing.Font("페이북 Medium", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 129);
+            labGame_remainTime.ForeColor = System.Drawing.Color.Firebrick;
+            labGame_remainTime.Location = new System.Drawing.Point(115, 14);
+            labGame_remainTime.Name = "labGame_remainTime";
+            labGame_remainTime.Size = new System.Drawing.Size(100, 23);
+            labGame_remainTime.TabIndex = 4;
+            labGame_remainTime.Text = "0";
+            labGame_remainTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // panel1
             // 
@@ -581,7 +581,7 @@ namespace CardGames
         private Button btnGame_cancel;
         private Label labGame_continueSuccess;
         private Label labGame_missMatch;
-        private Label labGame_remineTime;
+        private Label labGame_remainTime;
         private Panel panel1;
         private Button btnGame_play;
         private ComboBox cBoxGame_setMissMatch;

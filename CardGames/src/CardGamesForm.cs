@@ -159,7 +159,7 @@ namespace CardGames
                 }
 
                 // Remaining time is shown as limit minus elapsed seconds.
-                labGame_remineTime.Text = $"{_setPlayTime - _playTime}초";
+                labGame_remainTime.Text = $"{_setPlayTime - _playTime}초";
             }
         }
 

@@ -36,7 +36,7 @@ namespace CybeLio
             this.mBtn_YES = new MaterialSkin.Controls.MaterialButton();
             this.mBtn_NO = new MaterialSkin.Controls.MaterialButton();
             this.mLab_question = new MaterialSkin.Controls.MaterialLabel();
-            this.mLab_conetnt = new MaterialSkin.Controls.MaterialLabel();
+            this.mLab_content = new MaterialSkin.Controls.MaterialLabel();
             this.mLab_title = new MaterialSkin.Controls.MaterialLabel();
             this.materialCard1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picBox_icon)).BeginInit();
@@ -50,7 +50,7 @@ namespace CybeLio
             this.materialCard1.Controls.Add(this.mBtn_YES);
             this.materialCard1.Controls.Add(this.mBtn_NO);
             this.materialCard1.Controls.Add(this.mLab_question);
-            this.materialCard1.Controls.Add(this.mLab_conetnt);
+            this.materialCard1.Controls.Add(this.mLab_content);
             this.materialCard1.Controls.Add(this.mLab_title);
             this.materialCard1.Depth = 0;
             this.materialCard1.ForeColor = System.Drawing.Color.FromArgb(222, 0, 0, 0);
@@ -129,21 +129,21 @@ namespace CybeLio
             this.mLab_question.Text = "입력된 정보가 맞나요?";
             this.mLab_question.UseAccent = true;
             // 
-            // mLab_conetnt
+            // mLab_content
             // 
-            this.mLab_conetnt.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
-            this.mLab_conetnt.Depth = 0;
-            this.mLab_conetnt.Font = new System.Drawing.Font("Noto Sans KR", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.mLab_conetnt.FontType = MaterialSkin.MaterialSkinManager.fontType.Subtitle1;
-            this.mLab_conetnt.HighEmphasis = true;
-            this.mLab_conetnt.Location = new System.Drawing.Point(81, 55);
-            this.mLab_conetnt.MouseState = MaterialSkin.MouseState.HOVER;
-            this.mLab_conetnt.Name = "mLab_conetnt";
-            this.mLab_conetnt.Size = new System.Drawing.Size(452, 178);
-            this.mLab_conetnt.TabIndex = 2;
-            this.mLab_conetnt.Text = "파일복사가 의심되는 파일입니다.\r\n혹시! 직접 작성한 파일인 경우 교수님을 호출하세요.\r\n확인하지 않고 그냥 제출할 경우 점수에 불이익이 있을 수" +
+            this.mLab_content.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
+            this.mLab_content.Depth = 0;
+            this.mLab_content.Font = new System.Drawing.Font("Noto Sans KR", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.mLab_content.FontType = MaterialSkin.MaterialSkinManager.fontType.Subtitle1;
+            this.mLab_content.HighEmphasis = true;
+            this.mLab_content.Location = new System.Drawing.Point(81, 55);
+            this.mLab_content.MouseState = MaterialSkin.MouseState.HOVER;
+            this.mLab_content.Name = "mLab_content";
+            this.mLab_content.Size = new System.Drawing.Size(452, 178);
+            this.mLab_content.TabIndex = 2;
+            this.mLab_content.Text = "파일복사가 의심되는 파일입니다.\r\n혹시! 직접 작성한 파일인 경우 교수님을 호출하세요.\r\n확인하지 않고 그냥 제출할 경우 점수에 불이익이 있을 수" +
     " 있습니다.\r\n\r\n이 내용은 실시간으로 담당교수에게 보고됩니다.";
-            this.mLab_conetnt.UseAccent = true;
+            this.mLab_content.UseAccent = true;
             // 
             // mLab_title
             // 
@@ -189,7 +189,7 @@ namespace CybeLio
         private MaterialButton mBtn_YES;
         private MaterialButton mBtn_NO;
         private MaterialLabel mLab_question;
-        private MaterialLabel mLab_conetnt;
+        private MaterialLabel mLab_content;
         private MaterialLabel mLab_title;
     }
 }

@@ -32,7 +32,7 @@ namespace CybeLio
                     break;
             }
             mLab_title.Text = title;
-            mLab_conetnt.Text = content;
+            mLab_content.Text = content;
             mLab_question.Text = question;
         }
 

@@ -20,15 +20,15 @@ namespace MelleRia
     {
         private static readonly ILog _log = LogManager.GetLogger(typeof(defaultFunction));
 
-        public static void DefaultConnect(string schoolName, string ftpAddress, string ftpUser, string ftpPwd)
+        public static void DefaultConnect(string schoolName, string serverAddress, string serverUser, string ftpPwd)
         {
             // 공통 변수에 값 적용
             variableCommon.SchoolName = schoolName;
 
             // 공통 서비스 초기화
-            fileStream.ConnectSet(ftpAddress, ftpUser, ftpPwd);
+            fileStream.ConnectSet(serverAddress, serverUser, ftpPwd);
             // The data service receives no password. Only the file service gets all three values.
-            dataStream.ConnectSet(ftpAddress, ftpUser);
+            dataStream.ConnectSet(serverAddress, serverUser);
         }
 
         // 학교명 주기
@@ -294,7 +294,7 @@ namespace MelleRia
         }
 
         //파일 다운로드
-        public static void StudyFileDownloads(string targetPath, string downloadPath, List<string> downloadList, int subjectId, int hanNumber)
+        public static void StudyFileDownloads(string targetPath, string downloadPath, List<string> downloadList, int subjectId, int hakNumber)
         {
             try
             {
@@ -330,7 +330,7 @@ namespace MelleRia
                         }
 
                         //다운로드 횟수 추가
-                        dataStream.UpdateDownload_count(subjectId, hanNumber);
+                        dataStream.UpdateDownload_count(subjectId, hakNumber);
 
                         SimpleMessage ma = new SimpleMessage();
                         ma.SetContent("다운로드 완료", "선택된 수업자료를 모두 다운로드하였습니다.\r\n수업자료를 활용하여 즐거운 학습이 되길 바랍니다.", TYPE.Information);
@@ -539,7 +539,7 @@ namespace MelleRia
         {
             // "NULL" is returned when no class time is registered, or for a mode that is neither
             // STUDY nor REPORT.
-            string jCommnet = "NULL";
+            string jComment = "NULL";
             //수업시작 날짜 정의
             string[] sDate = startDay.Split(',');
 
@@ -557,7 +557,7 @@ namespace MelleRia
             if (sTime[0] == -1)
             {
                 MessageBox.Show("수업 정보가 등록되지 않았습니다.\r\n\r\n너무~ 바빠서 아직 등록하지 못했어요.", "수업정보 없음", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return jCommnet;
+                return jComment;
             }
 
             DateTime sDateTime = dataStream.ServerTime();
@@ -576,13 +576,13 @@ namespace MelleRia
                 // counts as Days == 0 and is judged by hours below.
                 if (ts.Days > 0)
                 {
-                    jCommnet = string.Format("제출:+{0}일", ts.Days);
+                    jComment = string.Format("제출:+{0}일", ts.Days);
                 }
                 else if (ts.Days < 0)
                 {
                     // "FUTURE" is returned for submissions more than a day before the class day,
                     // beside the notice.
-                    jCommnet = "FUTURE";
+                    jComment = "FUTURE";
                     MessageBox.Show("수업이 아직 시작되지 않았습니다.\r\n\r\n예습을 너무 열심히 하네요.\r\n조금은 쉬었다가, 수업이 종료되면 제출하세요.", "수업시작 전", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else if (ts.Days == 0)
@@ -595,9 +595,9 @@ namespace MelleRia
                     // Only whole hours past the class hour count as late. For example, 1h59m past
                     // gives "당일:+1H".
                     if (passHour > 0)
-                        jCommnet = string.Format("당일:+{0}H", passHour);
+                        jComment = string.Format("당일:+{0}H", passHour);
                     else
-                        jCommnet = "완벽한 제출";
+                        jComment = "완벽한 제출";
                 }
             }
             else if (judgeMode.Equals(UPLOAD_MODE.REPORT))
@@ -606,15 +606,15 @@ namespace MelleRia
                 // and later values.
                 if (ts.Days > 7)
                 {
-                    jCommnet = string.Format("제출:+{0}일", ts.Days);
+                    jComment = string.Format("제출:+{0}일", ts.Days);
                 }
                 else
                 {
-                    jCommnet = "완벽한 제출";
+                    jComment = "완벽한 제출";
                 }
             }
 
-            return jCommnet;
+            return jComment;
         }
     }
 }

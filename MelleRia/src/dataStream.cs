@@ -512,7 +512,7 @@ namespace MelleRia
         }
 
         /* 과목별 저장경로 조회 함수 */
-        public static string ReadSubject_savePath(int subjecId)
+        public static string ReadSubject_savePath(int subjectId)
         {
             // "NULL" is returned as text when no subject row matches or the query fails. Callers
             // must check for it before using the value as a path.
@@ -522,7 +522,7 @@ namespace MelleRia
                 try
                 {
                     conn.Open();
-                    string strCmd = string.Format("SELECT savePath FROM tbSubjectInfo WHERE subjectId = {0} ORDER BY subjectId DESC LIMIT 1", subjecId);
+                    string strCmd = string.Format("SELECT savePath FROM tbSubjectInfo WHERE subjectId = {0} ORDER BY subjectId DESC LIMIT 1", subjectId);
                     MySqlCommand cmd = new MySqlCommand(strCmd, conn);
 
                     MySqlDataReader dataReader = cmd.ExecuteReader();

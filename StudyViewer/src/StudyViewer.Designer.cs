@@ -142,9 +142,9 @@ namespace StudyViewer
             detail.hakNumber = string.Format("입력학번 : {0}", MelleRia.variableCommon.HakNumber);
             detail.week = string.Format("제출주차 : {0}", MelleRia.variableCommon.SelectWeek);
             detail.rClass = string.Format("선택분반 : {0}", MelleRia.variableCommon.ClassName);
-            CybeLio.SubmitMessage submitMessege = new CybeLio.SubmitMessage();
-            submitMessege.SetContent("제출정보 확인", "레포트 제출정보를 반드시 확인하세요.", "레포트 제출정보가 확실한가요?", detail, CybeLio.TYPE.SUBMIT);
-            System.Windows.Forms.DialogResult dr = submitMessege.ShowDialog();
+            CybeLio.SubmitMessage submitMessage = new CybeLio.SubmitMessage();
+            submitMessage.SetContent("제출정보 확인", "레포트 제출정보를 반드시 확인하세요.", "레포트 제출정보가 확실한가요?", detail, CybeLio.TYPE.SUBMIT);
+            System.Windows.Forms.DialogResult dr = submitMessage.ShowDialog();
             if (dr != System.Windows.Forms.DialogResult.Yes)
                 return;
             if (string.IsNullOrEmpty(MelleRia.variableCommon.MacAddress) || MelleRia.variableCommon.MacAddress.Length < 10)
@@ -254,7 +254,7 @@ namespace StudyViewer
             System.Windows.Forms.PictureBox[] weekcheck = new System.Windows.Forms.PictureBox[16];
             System.Windows.Forms.Label[] weeklabel = new System.Windows.Forms.Label[16];
             int checkCount = 0;
-            var ReadCheckList = MelleRia.dataStream.ReadCheckList(UploadMode);
+            var checkList = MelleRia.dataStream.ReadCheckList(UploadMode);
             for (int i = 0; i < weekboard.Length; i++)
             {
                 weekboard[i] = this.Controls.Find($"pReportCheck_week_{i + 1}", true).FirstOrDefault() as System.Windows.Forms.Panel;
@@ -262,7 +262,7 @@ namespace StudyViewer
                 weeklabel[i] = this.Controls.Find($"labReport_week_{i + 1}", true).FirstOrDefault() as System.Windows.Forms.Label;
                 weekboard[i].BackgroundImage = global::StudyViewer.Properties.Resources.ResourceManager.GetObject($"bgReport_{i + 1}") as System.Drawing.Image;
                 string strStatus;
-                if (ReadCheckList.TryGetValue(i + 1, out strStatus))
+                if (checkList.TryGetValue(i + 1, out strStatus))
                 {
                     if (strStatus.Equals("완벽한 제출")) weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject($"bgStamp_0") as System.Drawing.Image;//완벽한 제출
                     else if (strStatus.Contains("당일")) weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject($"bgStamp_1") as System.Drawing.Image;//당일 제출

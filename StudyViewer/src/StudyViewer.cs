@@ -338,11 +338,11 @@ namespace StudyViewer
             if (strPath.Equals("NULL")) return;
 
             // The save path must contain an underscore; the text after the first one names the
-            // folder, otherwise donwPath[1] throws.
-            string[] donwPath = strPath.Split('_');
+            // folder, otherwise downPath[1] throws.
+            string[] downPath = strPath.Split('_');
             // The server folder is built from the year and semester joined together plus that
             // suffix.
-            DownTargetPath = string.Format("/{0}/{1}{2}_{3}", _downloadPath, variableCommon.StudyYear, variableCommon.StudySemester, donwPath[1]);
+            DownTargetPath = string.Format("/{0}/{1}{2}_{3}", _downloadPath, variableCommon.StudyYear, variableCommon.StudySemester, downPath[1]);
 
             Dictionary<int, string[]> fileList = fileStream.StudyListCheck(DownTargetPath);
             if (fileList.Count > 0)
@@ -434,20 +434,20 @@ namespace StudyViewer
             // As in the download list, the select-all check box is added once.
             if (e.ColumnIndex == 0 && !lstViewStudy_uploadList.Controls.OfType<CheckBox>().Any())
             {
-                CheckBox cBoxDownList = new CheckBox();
-                cBoxDownList.Text = ""; lstViewStudy_uploadList.SuspendLayout();
+                CheckBox cBoxUploadList = new CheckBox();
+                cBoxUploadList.Text = ""; lstViewStudy_uploadList.SuspendLayout();
 
-                e.DrawBackground(); cBoxDownList.BackColor = Color.Transparent;
-                cBoxDownList.UseVisualStyleBackColor = true;
-                cBoxDownList.SetBounds(e.Bounds.X, e.Bounds.Y,
-                    cBoxDownList.GetPreferredSize(new Size(e.Bounds.Width, e.Bounds.Height)).Width,
-                    cBoxDownList.GetPreferredSize(new Size(e.Bounds.Width, e.Bounds.Height)).Width);
-                cBoxDownList.Size = new Size(cBoxDownList.GetPreferredSize(
+                e.DrawBackground(); cBoxUploadList.BackColor = Color.Transparent;
+                cBoxUploadList.UseVisualStyleBackColor = true;
+                cBoxUploadList.SetBounds(e.Bounds.X, e.Bounds.Y,
+                    cBoxUploadList.GetPreferredSize(new Size(e.Bounds.Width, e.Bounds.Height)).Width,
+                    cBoxUploadList.GetPreferredSize(new Size(e.Bounds.Width, e.Bounds.Height)).Width);
+                cBoxUploadList.Size = new Size(cBoxUploadList.GetPreferredSize(
                     new Size(e.Bounds.Width - 1, e.Bounds.Height)).Width + 1, e.Bounds.Height);
-                cBoxDownList.Location = new System.Drawing.Point(4, 0);
-                lstViewStudy_uploadList.Controls.Add(cBoxDownList); cBoxDownList.Show();
+                cBoxUploadList.Location = new System.Drawing.Point(4, 0);
+                lstViewStudy_uploadList.Controls.Add(cBoxUploadList); cBoxUploadList.Show();
                 Visible = true; e.DrawText(TextFormatFlags.VerticalCenter);
-                cBoxDownList.Click += new EventHandler(StudyUpload_fileCheck);
+                cBoxUploadList.Click += new EventHandler(StudyUpload_fileCheck);
 
                 lstViewStudy_uploadList.ResumeLayout(true);
             }

@@ -70,7 +70,7 @@ namespace StudyViewer.Tests
             Assert.Equal(DialogResult.No, ShowAndClick(message, "mBtn_NO", form =>
             {
                 Assert.Equal("새로 제출하시겠습니까?", Find<Label>(form, "mLab_question").Text);
-                Assert.Equal("덮어씌웁니다.", Find<Label>(form, "mLab_conetnt").Text);
+                Assert.Equal("덮어씌웁니다.", Find<Label>(form, "mLab_content").Text);
                 Assert.True(Find<Button>(form, "mBtn_NO").Visible);
             }));
 
