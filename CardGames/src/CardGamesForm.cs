@@ -229,7 +229,7 @@ namespace CardGames
             if (!_isPlay) return;
             if (_isMissMatch) return;
 
-            string cardName = $"{_cardImages[_cardList[index]]}";
+            string cardName = _cardImages[_cardList[index]];
             _cardButtons[index].Image = (System.Drawing.Image)Resources.ResourceManager.GetObject(cardName);
 
             if (_firstCard == -1)

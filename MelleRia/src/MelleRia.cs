@@ -532,7 +532,7 @@ namespace MelleRia
             // counts it, and the result is its Monday: Jan 1 plus (1 - DayOfWeek) days. For
             // example, Jan 1 on a Sunday (0) gives Jan 2, Jan 1 on a Monday (1) gives Jan 1, and
             // Jan 1 on a Thursday (4) gives Dec 29 of the year before. Each later week adds 7 days.
-            return jan1.AddDays(0 - (int)jan1.DayOfWeek + 1).AddDays(7 * (week - 1));
+            return jan1.AddDays(1 - (int)jan1.DayOfWeek).AddDays(7 * (week - 1));
         }
         //'일요일','월요일','화요일','수요일','목요일','금요일','토요일'
         public static string JudgeComment(int studyYear, int classId, int studyWeek, string startDay, UPLOAD_MODE judgeMode)

@@ -56,7 +56,7 @@ namespace MelleRia
 
             // StudyYear and StudySemester come from the database clock, not the PC clock. Every
             // year-suffixed table name and every subject filter then follows the server's date.
-            variableCommon.StudyYear = int.Parse(serverTime.ToString("yyyy"));
+            variableCommon.StudyYear = serverTime.Year;
             // Months 1 to 7 count as semester 1 and months 8 to 12 as semester 2. For example,
             // July 31 gives 1 and August 1 gives 2.
             if (serverTime.Month < 8)

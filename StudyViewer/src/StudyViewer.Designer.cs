@@ -91,7 +91,7 @@ namespace StudyViewer
             {
                 for (int i = lstViewReport_uploadList.Items.Count - 1; i >= 0; i--)
                 {
-                    if (lstViewReport_uploadList.Items[i].Checked == true)
+                    if (lstViewReport_uploadList.Items[i].Checked)
                     {
                         lstViewReport_uploadList.Items[i].Remove();
                         _lstViewItems.RemoveAt(i);
@@ -264,15 +264,15 @@ namespace StudyViewer
                 string strStatus;
                 if (checkList.TryGetValue(i + 1, out strStatus))
                 {
-                    if (strStatus.Equals("완벽한 제출")) weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject($"bgStamp_0") as System.Drawing.Image;//완벽한 제출
-                    else if (strStatus.Contains("당일")) weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject($"bgStamp_1") as System.Drawing.Image;//당일 제출
-                    else weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject($"bgStamp_2") as System.Drawing.Image; //기한경과 제출
+                    if (strStatus.Equals("완벽한 제출")) weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject("bgStamp_0") as System.Drawing.Image;//완벽한 제출
+                    else if (strStatus.Contains("당일")) weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject("bgStamp_1") as System.Drawing.Image;//당일 제출
+                    else weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject("bgStamp_2") as System.Drawing.Image; //기한경과 제출
                     weeklabel[i].Text = strStatus;
                     checkCount++;
                 }
                 else
                 {
-                    weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject($"bgStamp_3") as System.Drawing.Image;//미제출
+                    weekcheck[i].Image = global::StudyViewer.Properties.Resources.ResourceManager.GetObject("bgStamp_3") as System.Drawing.Image;//미제출
                     weeklabel[i].Text = "제출안됨";
                 }
                 if (i + 1 > MelleRia.variableCommon.StudyWeek)

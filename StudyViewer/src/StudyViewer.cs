@@ -178,8 +178,8 @@ namespace StudyViewer
             SizeF size = e.Graphics.MeasureString(strRowNumber, font);
             // The row number is right-aligned 3 pixels inside the row header and placed 30% of the
             // first cell's content height below the row top.
-            PointF pPos = new PointF(Convert.ToSingle(dgvDefaultInfo_scoreList.RowHeadersWidth - 3 - size.Width),
-                    Convert.ToSingle(e.RowBounds.Y) + dgvDefaultInfo_scoreList[0, e.RowIndex].ContentBounds.Height * 0.3f);
+            PointF pPos = new PointF(dgvDefaultInfo_scoreList.RowHeadersWidth - 3 - size.Width,
+                    e.RowBounds.Y + dgvDefaultInfo_scoreList[0, e.RowIndex].ContentBounds.Height * 0.3f);
             e.Graphics.DrawString(strRowNumber, font, Brushes.Black, pPos.X, pPos.Y);
         }
 
