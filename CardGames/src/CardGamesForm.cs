@@ -317,19 +317,15 @@ namespace CardGames
             lstGame_scoreList.Items.Clear();
             Dictionary<int, string[]> gameScoreInfo = dataStream.ReadStudy_gameScore(SubjectId);
 
-            // Rows are filled whenever the server returns an entry.
-            if (gameScoreInfo.Count > 0)
+            foreach (KeyValuePair<int, string[]> data in gameScoreInfo)
             {
-                foreach (KeyValuePair<int, string[]> data in gameScoreInfo)
-                {
-                    // The dictionary key fills the ranking column; the three values fill the
-                    // student number, class and score columns in that order.
-                    ListViewItem item = new ListViewItem(data.Key.ToString());
-                    item.SubItems.Add(data.Value[0]);
-                    item.SubItems.Add(data.Value[1]);
-                    item.SubItems.Add(data.Value[2]);
-                    lstGame_scoreList.Items.Add(item);
-                }
+                // The dictionary key fills the ranking column; the three values fill the
+                // student number, class and score columns in that order.
+                ListViewItem item = new ListViewItem(data.Key.ToString());
+                item.SubItems.Add(data.Value[0]);
+                item.SubItems.Add(data.Value[1]);
+                item.SubItems.Add(data.Value[2]);
+                lstGame_scoreList.Items.Add(item);
             }
         }
         #endregion

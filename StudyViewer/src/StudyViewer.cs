@@ -103,12 +103,9 @@ namespace StudyViewer
                 Dictionary<int, string[]> scoreList = dataStream.ReadDefaultInfo_scoreList(variableCommon.SelectSubjectId, variableCommon.ClassName);
                 // The score table is emptied and filled again on every confirmation.
                 dgvDefaultInfo_scoreList.Rows.Clear();
-                if (scoreList.Count > 0)
+                foreach (KeyValuePair<int, string[]> kvp in scoreList)
                 {
-                    foreach (KeyValuePair<int, string[]> kvp in scoreList)
-                    {
-                        dgvDefaultInfo_scoreList.Rows.Add(new object[] { kvp.Value[0], kvp.Value[1] });
-                    }
+                    dgvDefaultInfo_scoreList.Rows.Add(new object[] { kvp.Value[0], kvp.Value[1] });
                 }
 
                 MainStatus(strStatus);
